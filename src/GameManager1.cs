@@ -9,10 +9,6 @@ public class GameManager1 : MonoBehaviour
 
     public List<ParticleSystem> pointEffectList; // Pool of VFX to be used when a point is added
 
-    /// <summary>
-    /// Assigned only in Start, so Instance returns null to any caller that runs before this
-    /// object's Start.
-    /// </summary>
     private static GameManager1 _instance;
 
     public static GameManager1 Instance
@@ -23,7 +19,7 @@ public class GameManager1 : MonoBehaviour
         }
     }
 
-    void Start()
+    void Awake()
     {
         _instance = this;
         CheckForExtraObjectsAttached();

@@ -1,0 +1,16 @@
+using UnityEngine;
+
+public class Joint : MonoBehaviour
+{
+    void Start()
+    {
+        GameManager1.Instance.attachedJoint = this;
+        GameManager1.Instance.CheckForExtraObjectsAttached();
+    }
+
+    public void RomoveJoint()
+    {
+        Destroy(this);
+        GameManager1.Instance.CheckForExtraObjectsAttached();
+    }
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class OtherObjects : MonoBehaviour
+{
+    public GameObject attachButton;
+}
