@@ -44,7 +44,7 @@ public class GameManager1 : MonoBehaviour
     {
         if (attachedJoint != null)
         {
-            attachedJoint.RomoveJoint();
+            attachedJoint.RemoveJoint();
         }
     }
 

@@ -8,7 +8,7 @@ public class Joint : MonoBehaviour
         GameManager1.Instance.CheckForExtraObjectsAttached();
     }
 
-    public void RomoveJoint()
+    public void RemoveJoint()
     {
         Destroy(this);
         GameManager1.Instance.CheckForExtraObjectsAttached();
